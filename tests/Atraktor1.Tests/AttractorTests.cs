@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using Xunit;
 
 namespace Atraktor1.Tests
@@ -10,14 +9,9 @@ namespace Atraktor1.Tests
     // The rules the drawing rests on: each attractor's step, its stop rule and the view's axes.
     public class AttractorTests
     {
-        static T Get<T>(Attractor attractor, string name)
-        {
-            return (T)typeof(Attractor).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(attractor);
-        }
-
         static double[] Point(Attractor attractor, int i)
         {
-            return new[] { Get<List<double>>(attractor, "xka")[i], Get<List<double>>(attractor, "yka")[i], Get<List<double>>(attractor, "zka")[i] };
+            return new[] { MainFormTests.Get<List<double>>(attractor, "xka")[i], MainFormTests.Get<List<double>>(attractor, "yka")[i], MainFormTests.Get<List<double>>(attractor, "zka")[i] };
         }
 
         [Fact]
@@ -60,9 +54,9 @@ namespace Atraktor1.Tests
             {
                 Attractor attractor = new Attractor();
                 c.Item2(attractor);
-                int n = Get<int>(attractor, "iterations");
+                int n = MainFormTests.Get<int>(attractor, "iterations");
                 Assert.InRange(n, 2, 999);
-                Assert.Equal(n, Get<List<double>>(attractor, "xka").Count);
+                Assert.Equal(n, MainFormTests.Get<List<double>>(attractor, "xka").Count);
                 Assert.True(Point(attractor, n - 1).Max(Math.Abs) >= c.Item1);
                 Assert.True(Point(attractor, n - 2).Max(Math.Abs) < c.Item1);
             }

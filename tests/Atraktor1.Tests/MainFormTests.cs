@@ -13,7 +13,7 @@ namespace Atraktor1.Tests
     // The program's jobs, driven through MainForm's own controls; dialogs are answered from Application.Idle.
     public class MainFormTests
     {
-        static T Get<T>(object owner, string name)
+        internal static T Get<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
