@@ -22,6 +22,9 @@ namespace Atraktor1
 
         public void Lorenz(int iter, double parA, double parB, double parC, double parD)
         {
+            xka.Clear();
+            yka.Clear();
+            zka.Clear();
             // Only x0 is reset here. y0 and z0 keep whatever the previous run left, and they start
             // at 0 on a new instance.
             x0 = 1;
@@ -52,6 +55,9 @@ namespace Atraktor1
         /// </summary>
         public void Lorenz84(int iter, double parA, double parB, double parF, double parG, double parD)
         {
+            xka.Clear();
+            yka.Clear();
+            zka.Clear();
             x0 = 1;
             y0 = 1;
             z0 = 1;
@@ -75,6 +81,9 @@ namespace Atraktor1
 
         public void Pickover(int iter, double parA, double parB, double parC, double parD)
         {
+            xka.Clear();
+            yka.Clear();
+            zka.Clear();
             for (int i = 0; i < iter; i++)
             {
                 double x = Math.Sin(parA * y0) - z0 * Math.Cos(parB * x0);
@@ -95,6 +104,9 @@ namespace Atraktor1
 
         public void PolynomialA(int iter, double par0, double par1, double par2)
         {
+            xka.Clear();
+            yka.Clear();
+            zka.Clear();
             int i;
             // Runs until a coordinate reaches magnitude 1000 or iter steps are done, starting from
             // the current x0, y0, z0.
@@ -117,6 +129,9 @@ namespace Atraktor1
 
         public void PolynomialB(int iter, double par0, double par1, double par2, double par3, double par4, double par5)
         {
+            xka.Clear();
+            yka.Clear();
+            zka.Clear();
             int i;
             for (i = 0; Math.Abs(x0) < 1000 && Math.Abs(y0) < 1000 && Math.Abs(z0) < 1000 && i < iter; i++)
             {
@@ -138,7 +153,7 @@ namespace Atraktor1
 
         /// <summary>
         /// Appends the point and makes it the current state, so the next step is computed from it.
-        /// The lists keep growing across calls.
+        /// The lists hold the latest run only: each attractor method clears them first.
         /// </summary>
         public void Computing(double x, double y, double z)
         {            
@@ -206,6 +221,7 @@ namespace Atraktor1
             // The background is filled before the points are plotted so the points stay on top.
             b = new SolidBrush(back);
             Clean(g, b, widthOfAttr, heightOfAttr);
+            b.Dispose();
             try
             {
                 b = new SolidBrush(attr);
@@ -230,6 +246,7 @@ namespace Atraktor1
             {
                 Clean(g, Brushes.LightGray, widthOfAttr, heightOfAttr);
             }
+            b.Dispose();
         }
 
         public void Clean(Graphics g, Brush b, int width, int height)

@@ -363,6 +363,7 @@ namespace Atraktor1
             // The rectangle covers the whole bitmap, which was made from the picture box size just
             // set, so the capture is exactly the chosen export size.
             pictureBox.DrawToBitmap(bitmap, new Rectangle(new Point(0, 0), bitmap.Size));
+            pictureBox.Image?.Dispose();
             pictureBox.Image = bitmap;
 
             SaveFileDialog dialog = new SaveFileDialog();
@@ -370,7 +371,14 @@ namespace Atraktor1
             dialog.InitialDirectory = Environment.CurrentDirectory;
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                pictureBox.Image.Save(dialog.FileName);
+                try
+                {
+                    pictureBox.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Bmp);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(String.Format("Ukládání obrázku selhalo!\n{0}", ex.Message));
+                }
             }
 
             /* changes back to the previous values */

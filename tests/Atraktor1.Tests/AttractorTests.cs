@@ -66,7 +66,10 @@ namespace Atraktor1.Tests
         public void ViewPutsFirstAxisAcrossAndSecondDown()
         {
             Attractor attractor = new Attractor();
+            // an earlier run on the same instance must not show in the drawing
+            attractor.Pickover(60, 1, 1.8, 0.71, 1.51);
             attractor.Lorenz(120, 16.29, 11.426, 4.669, 0.058);
+            int first = MainFormTests.Get<List<double>>(attractor, "xka").Count - 120;
             var axes = new Dictionary<View, int[]>
             {
                 { View.xy, new[] { 0, 1 } }, { View.yz, new[] { 1, 2 } }, { View.zx, new[] { 2, 0 } },
@@ -79,8 +82,8 @@ namespace Atraktor1.Tests
                 {
                     using (Graphics g = Graphics.FromImage(bitmap))
                         attractor.Draw(g, Color.White, Color.Black, view.Key, size, size);
-                    double[] across = Enumerable.Range(0, 120).Select(i => Point(attractor, i)[view.Value[0]]).ToArray();
-                    double[] down = Enumerable.Range(0, 120).Select(i => Point(attractor, i)[view.Value[1]]).ToArray();
+                    double[] across = Enumerable.Range(0, 120).Select(i => Point(attractor, first + i)[view.Value[0]]).ToArray();
+                    double[] down = Enumerable.Range(0, 120).Select(i => Point(attractor, first + i)[view.Value[1]]).ToArray();
                     // every sixth point is plotted at a size of 1000 or less
                     for (int i = 0; i < 120; i += 6)
                     {
